@@ -24,7 +24,7 @@ namespace Belvanor.Data.Mapping
             HasRequired<Poster>(c => c.Poster).WithMany(p => p.Comments).HasForeignKey(ck => ck.PosterId);
             // Comments nest: child comments point to their parent by CommentParentId, and the
             // parent lists them in Comments.
-            HasRequired<Comment>(c => c.CommentParent).WithMany(ct => ct.Comments).HasForeignKey(ck => ck.CommentParentId);
+            HasOptional<Comment>(c => c.CommentParent).WithMany(ct => ct.Comments).HasForeignKey(ck => ck.CommentParentId);
         }
     }
 }

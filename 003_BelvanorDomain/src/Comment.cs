@@ -14,9 +14,9 @@ namespace Belvanor.Domain
         public bool IsValid { get; set; }
 
         /// <summary>
-        /// Non-nullable int, so a top-level comment still carries some parent id value.
+        /// Null for a top-level comment; a reply holds its parent's id.
         /// </summary>
-        public int CommentParentId { get; set; }
+        public int? CommentParentId { get; set; }
         public int PosterId { get; set; }
 
         public virtual Poster Poster { get; set; }
