@@ -32,7 +32,7 @@ namespace Belvanor.Example
                 context.Set<Account>().Add(new Account { Password = new byte[] { 1 }, PasswordIV = new byte[] { 2 }, PasswordKey = new byte[] { 3 } });
                 Print("Account with no user name", context);
 
-                var edited = new Account { ID = 99, FullName = "An Nguyen", Phone = 123456, Active = false };
+                var edited = new Account { ID = 99, FullName = "An Nguyen", Phone = "0912345678", Active = false };
                 ErekaObject.SideBySide2Objects(account, edited);
                 Console.WriteLine("Copied account: ID {0}, {1} ({2}), phone {3}, active {4}", account.ID, account.FullName, account.UserName, account.Phone, account.Active);
             }

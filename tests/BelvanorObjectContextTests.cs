@@ -36,6 +36,7 @@ namespace Belvanor.Tests
             Assert.Contains("[UserName] [nvarchar](150) not null", script);
             Assert.Contains("[FullName] [nvarchar](250) null", script);
             Assert.Contains("[Password] [varbinary](max) not null", script);
+            Assert.Contains("[Phone] [nvarchar](max) null", script);
             Assert.Contains("[Name] [nvarchar](50) not null", script);
             Assert.Contains("[Brief] [nvarchar](500) not null", script);
             Assert.Contains("[MimeType] [nvarchar](50) null", script);

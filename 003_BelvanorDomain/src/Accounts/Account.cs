@@ -27,9 +27,9 @@ namespace Belvanor.Domain.Accounts
         public string NickName { get; set; }
         public string Email { get; set; }
         /// <summary>
-        /// Stored as int, so leading zeros are lost.
+        /// Kept as text, so leading zeros and numbers of any length are stored as given.
         /// </summary>
-        public int Phone { get; set; }
+        public string Phone { get; set; }
         public string Address { get; set; }
 
         public bool Deleted { get; set; }
