@@ -15,8 +15,8 @@ namespace Belvanor.Tests
         [Fact]
         public void CopiesEditedValuesButNotKeyNullsBytesOrCollections()
         {
-            var one = new Account { ID = 1, UserName = "an", FullName = "An", Password = new byte[] { 1 }, Phone = "1", Active = true };
-            var two = new Account { ID = 2, UserName = null, FullName = "An Nguyen", Password = new byte[] { 9 }, Phone = "0912345678", Active = false };
+            var one = new Account { ID = 1, UserName = "an", FullName = "An", Password = new byte[] { 1 }, PasswordLength = 1, Phone = "1", Active = true };
+            var two = new Account { ID = 2, UserName = null, FullName = "An Nguyen", Password = new byte[] { 9 }, PasswordLength = 8, Phone = "0912345678", Active = false };
             two.AccountRoles.Add(new AccountRole());
 
             ErekaObject.SideBySide2Objects(one, two);
@@ -24,6 +24,7 @@ namespace Belvanor.Tests
             Assert.Equal(1, one.ID);
             Assert.Equal("an", one.UserName);
             Assert.Equal("An Nguyen", one.FullName);
+            Assert.Equal(8, one.PasswordLength);
             Assert.Equal("0912345678", one.Phone);
             Assert.False(one.Active);
             Assert.Equal(new byte[] { 1 }, one.Password);
